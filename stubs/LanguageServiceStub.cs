@@ -52,10 +52,12 @@ public class LanguageServiceStub : LanguageService {
 
     static IEnumerable<string> Words(string text) => Regex.Matches(text.ToLowerInvariant(), @"\w+").Cast<Match>().Select(m => m.Value);
 
-    public string Detect(string appId, string text) =>
-        memory.SelectMany(m => new[] { (m.From, m.Text), (m.To, m.Translated) }).GroupBy(p => p.Item1, p => p.Item2)
-            .Select(g => (Language: g.Key, Shared: g.SelectMany(Words).Intersect(Words(text)).Count()))
+    public string Detect(string appId, string text) {
+        var words = Words(text).ToList();
+        return memory.SelectMany(m => new[] { (m.From, m.Text), (m.To, m.Translated) }).GroupBy(p => p.Item1, p => p.Item2)
+            .Select(g => (Language: g.Key, Shared: g.SelectMany(Words).Intersect(words).Count()))
             .Where(s => s.Shared > 0).OrderByDescending(s => s.Shared).FirstOrDefault().Language ?? "";
+    }
 
     public string[] DetectArray(string appId, string[] texts) => texts.Select(t => Detect(appId, t)).ToArray();
 
@@ -73,8 +75,10 @@ public class LanguageServiceStub : LanguageService {
         return p.StandardOutput.ReadToEnd();
     }
 
-    public string[] GetLanguagesForSpeak(string appId) =>
-        Regex.Matches(Espeak("--voices"), @"^ *\d+ +(\S+)", RegexOptions.Multiline).Cast<Match>().Select(m => m.Groups[1].Value).Distinct().ToArray();
+    static readonly Lazy<string[]> voices = new(() =>
+        Regex.Matches(Espeak("--voices"), @"^ *\d+ +(\S+)", RegexOptions.Multiline).Cast<Match>().Select(m => m.Groups[1].Value).Distinct().ToArray());
+
+    public string[] GetLanguagesForSpeak(string appId) => voices.Value;
 
     public string Speak(string appId, string text, string language, string format, string options) {
         if (format != "audio/wav" || !GetLanguagesForSpeak(appId).Contains(language)) throw new FaultException($"Cannot speak {format} in {language}");
